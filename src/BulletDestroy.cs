@@ -23,9 +23,7 @@ public class BulletDestroy : MonoBehaviour {
 
 	void FixedUpdate()
 	{
-		// Speed is applied per physics step, not per second, so changing the fixed timestep
-		// changes bullet speed.
-		transform.position += transform.right * Speed;
+		transform.position += transform.right * Speed * Time.deltaTime;
 	}
 	
 	
